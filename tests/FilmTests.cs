@@ -1,0 +1,63 @@
+using System.ComponentModel.DataAnnotations;
+using KinopoiskUnofficialInfo.ApiClient;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+public class FilmTests
+{
+    static readonly string SampleJson = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "film.json"));
+
+    static Film ReadSample() => JsonConvert.DeserializeObject<Film>(SampleJson)!;
+
+    [Fact]
+    public void ReadsEveryFieldOfTheSample()
+    {
+        var film = ReadSample();
+
+        Assert.Equal("Тихая гавань", film.NameRu);
+        Assert.Equal("Quiet Harbour", film.NameOriginal);
+        Assert.Equal(7.9, film.RatingKinopoisk);
+        Assert.Equal(2015, film.Year);
+        Assert.Equal(FilmType.TvSeries, film.Type);
+        Assert.Equal(FilmProductionStatus.Completed, film.ProductionStatus);
+        Assert.Equal(new[] { "США", "Франция" }, film.Countries.Select(country => country.Name));
+        Assert.Equal(new[] { "драма", "криминал" }, film.Genres.Select(genre => genre.Name));
+        Assert.Equal(4L, film.AdditionalProperties["seasonsCount"]);
+    }
+
+    [Theory]
+    [InlineData("kinopoiskId", null)]
+    [InlineData("type", "CARTOON")]
+    public void RefusesAMissingRequiredKeyOrAnUnknownEnumString(string key, string? value)
+    {
+        var json = JObject.Parse(SampleJson);
+        if (value == null) json.Remove(key); else json[key] = value;
+
+        Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<Film>(json.ToString()));
+    }
+
+    [Fact]
+    public void WritesEnumsListsAndUnknownKeysBackAsTheApiSendsThem()
+    {
+        var json = JObject.Parse(JsonConvert.SerializeObject(ReadSample()));
+
+        Assert.Equal("TV_SERIES", (string?)json["type"]);
+        Assert.Equal("COMPLETED", (string?)json["productionStatus"]);
+        Assert.Equal("Франция", (string?)json["countries"]![1]!["country"]);
+        Assert.Equal("криминал", (string?)json["genres"]![1]!["genre"]);
+        Assert.Equal(4, (int?)json["seasonsCount"]);
+    }
+
+    [Fact]
+    public void ValidatorPassesTheSampleAndFlagsANullImdbId()
+    {
+        var film = ReadSample();
+        var results = new List<ValidationResult>();
+        Assert.True(Validator.TryValidateObject(film, new ValidationContext(film), results, true));
+
+        film.ImdbId = null!;
+        Assert.False(Validator.TryValidateObject(film, new ValidationContext(film), results, true));
+        Assert.Equal(nameof(Film.ImdbId), Assert.Single(Assert.Single(results).MemberNames));
+    }
+}
