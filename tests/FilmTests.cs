@@ -11,7 +11,7 @@ public class FilmTests
     static Film ReadSample() => JsonConvert.DeserializeObject<Film>(SampleJson)!;
 
     [Fact]
-    public void ReadsEveryFieldOfTheSample()
+    public void ReadsTheSampleFilmsFieldsEnumsListsAndUnknownKey()
     {
         var film = ReadSample();
 
