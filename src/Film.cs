@@ -40,21 +40,21 @@ namespace KinopoiskUnofficialInfo.ApiClient
         /// <summary>
         /// Название фильма на русском языке
         /// </summary>
-        [JsonProperty("nameRu", Required = Required.Always)]
+        [JsonProperty("nameRu", Required = Required.AllowNull)]
         [Required(AllowEmptyStrings = true)]
         public string? NameRu { get; set; }
 
         /// <summary>
         /// Название фильма на английском языке
         /// </summary>
-        [JsonProperty("nameEn", Required = Required.Always)]
+        [JsonProperty("nameEn", Required = Required.AllowNull)]
         [Required(AllowEmptyStrings = true)]
         public string? NameEn { get; set; }
 
         /// <summary>
         /// Оригинальное название фильма
         /// </summary>
-        [JsonProperty("nameOriginal", Required = Required.Always)]
+        [JsonProperty("nameOriginal", Required = Required.AllowNull)]
         [Required(AllowEmptyStrings = true)]
         public string? NameOriginal { get; set; }
 

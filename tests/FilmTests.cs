@@ -24,6 +24,13 @@ public class FilmTests
         Assert.Equal(new[] { "США", "Франция" }, film.Countries.Select(country => country.Name));
         Assert.Equal(new[] { "драма", "криминал" }, film.Genres.Select(genre => genre.Name));
         Assert.Equal(4L, film.AdditionalProperties["seasonsCount"]);
+
+        var untitled = JObject.Parse(SampleJson);
+        foreach (var key in new[] { "nameRu", "nameEn", "nameOriginal" }) untitled[key] = null;
+        var untitledFilm = JsonConvert.DeserializeObject<Film>(untitled.ToString())!;
+        Assert.Null(untitledFilm.NameRu);
+        Assert.Null(untitledFilm.NameEn);
+        Assert.Null(untitledFilm.NameOriginal);
     }
 
     [Theory]
@@ -40,13 +47,16 @@ public class FilmTests
     [Fact]
     public void WritesEnumsListsAndUnknownKeysBackAsTheApiSendsThem()
     {
-        var json = JObject.Parse(JsonConvert.SerializeObject(ReadSample()));
+        var film = ReadSample();
+        film.NameEn = null;
+        var json = JObject.Parse(JsonConvert.SerializeObject(film));
 
         Assert.Equal("TV_SERIES", (string?)json["type"]);
         Assert.Equal("COMPLETED", (string?)json["productionStatus"]);
         Assert.Equal("Франция", (string?)json["countries"]![1]!["country"]);
         Assert.Equal("криминал", (string?)json["genres"]![1]!["genre"]);
         Assert.Equal(4, (int?)json["seasonsCount"]);
+        Assert.Equal(JTokenType.Null, json["nameEn"]!.Type);
     }
 
     [Fact]
